@@ -12,4 +12,8 @@ public partial class BackgroundControl : MonoBehaviour {
 	public void Update () {
 	
 	}
+	
+	public void ShowTexture(string textureName){
+		renderer.material.mainTexture = (Texture)Resources.Load(textureName);
+	}
 }
