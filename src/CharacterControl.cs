@@ -41,11 +41,9 @@ public class CharacterControl : MonoBehaviour {
 		string animName = initials+"_";
 		foreach(GameObject go in GameObject.FindGameObjectsWithTag("Character")){
 			MeshRenderer sm = (MeshRenderer)go.GetComponent(typeof(MeshRenderer));
-			// Only two-letter initials can match this three-character prefix, e.g. "mp" gives
-			// "mp_"; a tagged object named under three characters makes Substring throw.
-			if(sm){sm.enabled= go.name.Substring(0, 3)==animName;}
+			if(sm){sm.enabled= go.name.StartsWith(animName);}
 			SkinnedMeshRenderer skinnedSm = (SkinnedMeshRenderer)go.GetComponent(typeof(SkinnedMeshRenderer));
-			if(skinnedSm){skinnedSm.enabled = go.name.Substring(0, 3)==animName;}
+			if(skinnedSm){skinnedSm.enabled = go.name.StartsWith(animName);}
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 public class ProgramTests {
@@ -13,4 +14,9 @@ public class ProgramTests {
 		Assert.Contains(shown, Program.Play(messages));
 	}
 
+	[Fact]
+	public void ShowCharacterPassesShortNames(){
+		new GameObject("jd", "Character", new MeshRenderer());
+		Assert.Contains("jd_hat shown", Program.Play("ShowCharacter jd"));
+	}
 }
