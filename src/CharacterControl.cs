@@ -38,12 +38,12 @@ public class CharacterControl : MonoBehaviour {
 	}
 	
 	public void ShowCharacter(string initials){
-		string animName = initials+"_";
+		string namePrefix = initials+"_";
 		foreach(GameObject go in GameObject.FindGameObjectsWithTag("Character")){
 			MeshRenderer sm = (MeshRenderer)go.GetComponent(typeof(MeshRenderer));
-			if(sm){sm.enabled= go.name.StartsWith(animName);}
+			if(sm){sm.enabled= go.name.StartsWith(namePrefix);}
 			SkinnedMeshRenderer skinnedSm = (SkinnedMeshRenderer)go.GetComponent(typeof(SkinnedMeshRenderer));
-			if(skinnedSm){skinnedSm.enabled = go.name.StartsWith(animName);}
+			if(skinnedSm){skinnedSm.enabled = go.name.StartsWith(namePrefix);}
 		}
 	}
 }
